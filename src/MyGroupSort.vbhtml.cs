@@ -335,9 +335,9 @@ WriteLiteral(">\r\n            <fieldset>\r\n                <!--クエリスト
 WriteLiteral(" id=\"Qval\"");
 
 // Each WriteAttribute call passes the attribute prefix, the suffix and the value, each with its
-// character position in the view source. Here the suffix is empty, so the value is written with no
-// surrounding quotes.
-WriteAttribute("value", Tuple.Create(" value=", 1015), Tuple.Create("", 1039)
+// character position in the view source. The value is written between quotes, so that a value with
+// a space stays whole.
+WriteAttribute("value", Tuple.Create(" value=\"", 1015), Tuple.Create("\"", 1039)
 , Tuple.Create(Tuple.Create("", 1022), Tuple.Create<System.Object, System.Int32>(ViewData["Qval"]
 , 1022), false)
 );
@@ -350,7 +350,7 @@ WriteLiteral(" id=\"Qdata\"");
 
 // Qdata is written the same way as Qval, carrying the query values the page was opened with so the
 // scripts can read them from the hidden field.
-WriteAttribute("value", Tuple.Create(" value=", 1089), Tuple.Create("", 1114)
+WriteAttribute("value", Tuple.Create(" value=\"", 1089), Tuple.Create("\"", 1114)
 , Tuple.Create(Tuple.Create("", 1096), Tuple.Create<System.Object, System.Int32>(ViewData["Qdata"]
 , 1096), false)
 );
