@@ -1,6 +1,6 @@
 const { test, before, after } = require('node:test');
 const assert = require('node:assert');
-const { start, stop, openFromTestPage } = require('./site');
+const { start, stop, openFromTestPage, clickToClose } = require('./site');
 
 before(start);
 after(stop);
@@ -21,7 +21,7 @@ test('a chosen group and OK hand the group to the opener and close the window', 
   const { opener, popup } = await openFromTestPage('/mere/MyGroup/MyGroupSelection?Qval=user01&Qdata=g001');
   assert.deepStrictEqual(await popup.$$eval('#selectList li.selected', (items) => items.map((li) => li.textContent)), ['営業部']);
   await popup.click('#selectList li:has-text("総務")');
-  await Promise.all([popup.waitForEvent('close'), popup.click('#grOK_btn')]);
+  await clickToClose(popup, '#grOK_btn');
   await opener.waitForFunction(() => window.received.length > 0);
   assert.deepStrictEqual(await opener.evaluate(() => window.received), [{ groupId: 'g004', groupName: '総務' }]);
   await opener.close();

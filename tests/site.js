@@ -43,4 +43,12 @@ async function openFromTestPage(path) {
   return { opener, popup };
 }
 
-module.exports = { base, dataFile, start, stop, openFromTestPage };
+// Clicks a button that closes its window and waits for the close; the click itself may be cut
+// short by the close, which is then no error.
+async function clickToClose(page, selector) {
+  const closed = page.waitForEvent('close');
+  await page.click(selector).catch((e) => { if (!/closed/.test(e.message)) throw e; });
+  await closed;
+}
+
+module.exports = { base, dataFile, start, stop, openFromTestPage, clickToClose };

@@ -1,7 +1,7 @@
 const { test, before, after } = require('node:test');
 const assert = require('node:assert');
 const fs = require('node:fs');
-const { base, dataFile, start, stop, openFromTestPage } = require('./site');
+const { base, dataFile, start, stop, openFromTestPage, clickToClose } = require('./site');
 
 before(start);
 after(stop);
@@ -22,7 +22,7 @@ test('a group dragged to another place and OK: the window closes and the new ord
   assert.deepStrictEqual(await order(popup, '#groupList'), ['営業部', '開発チーム', '総務']);
   await dragFirstToLast(popup);
   assert.deepStrictEqual(await order(popup, '#groupList'), ['開発チーム', '総務', '営業部']);
-  await Promise.all([popup.waitForEvent('close'), popup.click('#grOK_btn')]);
+  await clickToClose(popup, '#grOK_btn');
   await opener.goto(`${base}/mere/MyGroup/MyGroupSelection?Qval=user01`, { waitUntil: 'networkidle' });
   assert.deepStrictEqual(await order(opener, '#selectList'), ['開発チーム', '総務', '営業部']);
   await opener.close();
@@ -32,7 +32,7 @@ test('閉じる after a drag saves nothing', async () => {
   const before = fs.readFileSync(dataFile, 'utf8');
   const { opener, popup } = await openFromTestPage('/mere/MyGroup/MyGroupSort?Qval=user02');
   await dragFirstToLast(popup);
-  await Promise.all([popup.waitForEvent('close'), popup.click('#grClose_btn')]);
+  await clickToClose(popup, '#grClose_btn');
   assert.strictEqual(fs.readFileSync(dataFile, 'utf8'), before);
   await opener.close();
 });
