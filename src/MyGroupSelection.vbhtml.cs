@@ -94,7 +94,6 @@ namespace ASP {
     
     #line default
     #line hidden
-    using System;
     
     /// <summary>
     /// Razor view that renders the group selection screen as one complete HTML document; all list

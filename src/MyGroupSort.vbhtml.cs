@@ -1,221 +1,181 @@
 namespace ASP {
     using System;
-    using System.Web;
-    using System.Web.Helpers;
-    using System.Web.Mvc;
-    using System.Web.Mvc.Ajax;
-    using System.Web.Mvc.Html;
-    using System.Web.Optimization;
-    using System.Web.Routing;
-    using System.Web.Security;
-    using System.Web.UI;
-    using System.Web.WebPages;
     
     #line 2 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using Microsoft.VisualBasic;
     
     #line default
     #line hidden
-    using System;
     
     #line 4 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     
     #line default
     #line hidden
-    using System;
     
     #line 5 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     
     #line default
     #line hidden
-    using System;
     
     #line 3 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     
     #line default
     #line hidden
-    using System;
     
     #line 6 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     
     #line default
     #line hidden
-    using System;
     
     #line 7 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web;
     
     #line default
     #line hidden
-    using System;
     
     #line 8 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.Helpers;
     
     #line default
     #line hidden
-    using System;
     
     #line 9 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.Mvc;
     
     #line default
     #line hidden
-    using System;
     
     #line 10 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.Mvc.Ajax;
     
     #line default
     #line hidden
-    using System;
     
     #line 11 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.Mvc.Html;
     
     #line default
     #line hidden
-    using System;
     
     #line 12 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.Optimization;
     
     #line default
     #line hidden
-    using System;
     
     #line 13 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.Routing;
     
     #line default
     #line hidden
-    using System;
     
     #line 14 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.Security;
     
     #line default
     #line hidden
-    using System;
     
     #line 15 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.UI;
     
     #line default
     #line hidden
-    using System;
     
     #line 16 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.WebPages;
     
     #line default
     #line hidden
-    using System;
     
     #line 1 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using System.Web.WebPages.Html;
     
     #line default
     #line hidden
-    using System;
     
     #line 17 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx;
     
     #line default
     #line hidden
-    using System;
     
     #line 18 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.AgentCommunication;
     
     #line default
     #line hidden
-    using System;
     
     #line 19 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.AgentCommunication.Common;
     
     #line default
     #line hidden
-    using System;
     
     #line 20 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.AgentCommunication.IpPhone;
     
     #line default
     #line hidden
-    using System;
     
     #line 21 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Common;
     
     #line default
     #line hidden
-    using System;
     
     #line 22 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Common.MereAddress;
     
     #line default
     #line hidden
-    using System;
     
     #line 23 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Common.MereMessage;
     
     #line default
     #line hidden
-    using System;
     
     #line 24 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Common.MereMessage.MereIpPhone;
     
     #line default
     #line hidden
-    using System;
     
     #line 25 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Controllers.Common;
     
     #line default
     #line hidden
-    using System;
     
     #line 26 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Controllers.Common.AddressBookCommon;
     
     #line default
     #line hidden
-    using System;
     
     #line 27 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Controllers.Common.IpPhoneCommon;
     
     #line default
     #line hidden
-    using System;
     
     #line 28 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Models;
     
     #line default
     #line hidden
-    using System;
     
     #line 29 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Models.Account;
     
     #line default
     #line hidden
-    using System;
     
     #line 30 "..\..\Views\MyGroup\MyGroupSort.vbhtml"
     using xxx.mere.Models.Common;
     
     #line default
     #line hidden
-    using System;
     
     public class _Page_Views_MyGroup_MyGroupSort_vbhtml : System.Web.Mvc.WebViewPage {
         #line hidden
